@@ -1,7 +1,7 @@
 public static class DataSaveManager
 {
     public static int Stage =
-        File.Exists("save.txt") ? int.Parse(File.ReadAllText("save.txt")) : 0;
+        File.Exists("save.txt") && int.TryParse(File.ReadAllText("save.txt"), out var stage) ? stage : 0;
 
     public static void SaveData()
     {

@@ -1,4 +1,4 @@
-// Stand-in for Unity and its player: only what LevelLoader calls; a coroutine runs at once.
+// Stand-in for Unity and its player; a coroutine runs at once.
 using System.Collections;
 using UnityEngine;
 using UnityEngine.SceneManagement;

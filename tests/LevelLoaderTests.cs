@@ -7,6 +7,7 @@ public class LevelLoaderTests
     [TestMethod]
     public void HomeLoadsTheHomeOfTheStage()
     {
+        File.WriteAllText("save.txt", "");
         DataSaveManager.Stage = 2;
         var loader = new LevelLoader { LoadingBar = new Image() };
 
